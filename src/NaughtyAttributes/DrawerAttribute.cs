@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace NaughtyAttributes
+{
+    public abstract class DrawerAttribute : PropertyAttribute
+    {
+    }
+}

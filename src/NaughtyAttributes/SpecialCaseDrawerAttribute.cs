@@ -1,0 +1,8 @@
+using System;
+
+namespace NaughtyAttributes
+{
+    public abstract class SpecialCaseDrawerAttribute : Attribute
+    {
+    }
+}
